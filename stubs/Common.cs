@@ -36,7 +36,7 @@ namespace Android.OS {
 	[Register ("android/os/Parcel", DoNotGenerateAcw = true)]
 	public sealed class Parcel : Java.Lang.Object {
 		Parcel (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
-		public static Parcel Obtain () => new Parcel (JavaSide.New ("android/os/Parcel"), JniHandleOwnership.TransferLocalRef);
+		public static Parcel Obtain () => new Parcel (JavaSide.New ("android/os/Parcel", ("data", new System.Collections.Generic.List<object> ()), ("pos", 0)), JniHandleOwnership.TransferLocalRef);
 		public void SetDataPosition (int pos) => JNIEnv.Call (Handle, "setDataPosition", "(I)V", pos);
 		public int DataSize () => (int) JNIEnv.Call (Handle, "dataSize", "()I");
 		public string ReadString () => JNIEnv.GetString ((IntPtr) JNIEnv.Call (Handle, "readString", "()Ljava/lang/String;"), JniHandleOwnership.TransferLocalRef);

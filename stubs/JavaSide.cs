@@ -91,7 +91,8 @@ namespace StandIn {
 			Define ("java/lang/String", "java/lang/Object");
 			Define ("java/lang/Class", "java/lang/Object");
 			var list = Define ("java/util/ArrayList", "java/lang/Object");
-			list.Method ("size", "()I", (o, a) => ((List<object>) JNIEnv.Target (Self)).Count);
+			list.Method ("size", "()I", (o, a) => ((List<object>) o.F ["self"]).Count);
+			list.Method ("get", "(I)Ljava/lang/Object;", (o, a) => ((List<object>) o.F ["self"]) [(int) a [0]]);
 			Define ("android/net/Uri", "java/lang/Object");
 			Define ("android/net/Uri$StringUri", "android/net/Uri").Method ("toString", "()Ljava/lang/String;", (o, a) => o.F ["uri"]);
 			Define ("android/content/Intent", "java/lang/Object").Method ("getAction", "()Ljava/lang/String;", (o, a) => o.F ["action"]);
@@ -101,7 +102,6 @@ namespace StandIn {
 
 			var parcel = Define ("android/os/Parcel", "java/lang/Object");
 			object Read (JObject p) { int pos = (int) p.F ["pos"]; p.F ["pos"] = pos + 1; return ((List<object>) p.F ["data"]) [pos]; }
-			parcel.Method ("<init>", "()V", (o, a) => { o.F ["data"] = new List<object> (); o.F ["pos"] = 0; return null; });
 			parcel.Method ("setDataPosition", "(I)V", (o, a) => o.F ["pos"] = a [0]);
 			parcel.Method ("dataSize", "()I", (o, a) => ((List<object>) o.F ["data"]).Count);
 			parcel.Method ("readString", "()Ljava/lang/String;", (o, a) => (string) Read (o));
@@ -154,10 +154,6 @@ namespace StandIn {
 					"com/google/android/gms/games/appcontent/AppContentConditionEntityCreator" })
 				Define (name, "java/lang/Object", "android/os/Parcelable$Creator").Method ("<init>", "()V", (o, a) => null);
 		}
-
-		// The object a call on the ArrayList stand-in targets is a C# list, not a JObject: JNIEnv.Call passes
-		// it through this slot.
-		static IntPtr Self => IntPtr.Zero;
 
 		// Gives every abstract getter of the class and its interfaces a body that reads the field named after it
 		// (or the DataHolder row that the object refers to), plus the Parcelable and Freezable members.

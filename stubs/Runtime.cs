@@ -248,7 +248,7 @@ namespace Android.Runtime {
 			var c = nonvirtual ? (JClass) Target (kls) : ClassOf (target);
 			var body = c.Find (name + sig) ?? throw new MissingMethodException ("java.lang.AbstractMethodError: " + c.Name + "." + name + sig);
 			var decoded = Args (sig).Select ((k, i) => k == 'L' ? Target (args [i].l) : Raw (k, args [i])).ToArray ();
-			var ret = body (target as JObject, decoded);
+			var ret = body (Self (c, target), decoded);
 			return IsObject (sig [sig.IndexOf (')') + 1]) ? NewRef (ret) : ret;
 		}
 
@@ -257,9 +257,12 @@ namespace Android.Runtime {
 		{
 			var target = Target (self);
 			var body = ClassOf (target).Find (name + sig) ?? throw new MissingMethodException (name + sig);
-			var ret = body (target as JObject, args);
+			var ret = body (Self (ClassOf (target), target), args);
 			return IsObject (sig [sig.IndexOf (')') + 1]) ? NewRef (ret) : ret;
 		}
+
+		// A target that is not a JObject (a Java list is a C# list) reaches the method body as its "self" field.
+		static JObject Self (JClass c, object target) => target as JObject ?? new JObject (c) { F = { ["self"] = target } };
 
 		static Delegate Handler (Type type, string name, string sig)
 		{
@@ -339,7 +342,7 @@ namespace Android.Runtime {
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 		{
 			var o = (JObject) Target (instance);
-			o.Class.Find ("<init>" + jniCtorSignature)?.Invoke (o, new object [0]);
+			o.Class.Find ("<init>" + jniCtorSignature)?.Invoke (o, Args (jniCtorSignature).Select ((k, i) => k == 'L' ? Target (constructorParameters [i].l) : Raw (k, constructorParameters [i])).ToArray ());
 		}
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, null);
 

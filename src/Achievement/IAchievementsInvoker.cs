@@ -107,6 +107,15 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_getAchievementsIntent_Lcom_google_android_gms_common_api_GoogleApiClient_;
+        public unsafe global::Android.Content.Intent GetAchievementsIntent (global::Android.Gms.Common.Apis.GoogleApiClient apiClient)
+        {
+            if (id_getAchievementsIntent_Lcom_google_android_gms_common_api_GoogleApiClient_ == IntPtr.Zero)
+                id_getAchievementsIntent_Lcom_google_android_gms_common_api_GoogleApiClient_ = JNIEnv.GetMethodID (class_ref, "getAchievementsIntent", "(Lcom/google/android/gms/common/api/GoogleApiClient;)Landroid/content/Intent;");
+            JValue* __args = stackalloc JValue [1];
+            __args [0] = new JValue (apiClient);
+            global::Android.Content.Intent __ret = global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (Handle, id_getAchievementsIntent_Lcom_google_android_gms_common_api_GoogleApiClient_, __args), JniHandleOwnership.TransferLocalRef);
+            return __ret;
+        }
 
         static Delegate cb_increment_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -133,6 +142,18 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_increment_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
+        public unsafe void Increment (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id, int numSteps)
+        {
+            if (id_increment_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I == IntPtr.Zero)
+                id_increment_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "increment", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;I)V");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [3];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            __args [2] = new JValue (numSteps);
+            JNIEnv.CallVoidMethod (Handle, id_increment_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I, __args);
+            JNIEnv.DeleteLocalRef (native_id);
+        }
 
         static Delegate cb_incrementImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -158,6 +179,19 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_incrementImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
+        public unsafe global::Android.Gms.Common.Apis.PendingResult IncrementImmediate (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id, int numSteps)
+        {
+            if (id_incrementImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I == IntPtr.Zero)
+                id_incrementImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "incrementImmediate", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;I)Lcom/google/android/gms/common/api/PendingResult;");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [3];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            __args [2] = new JValue (numSteps);
+            global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_incrementImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_id);
+            return __ret;
+        }
 
         static Delegate cb_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z;
 #pragma warning disable 0169
@@ -181,6 +215,16 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z;
+        public unsafe global::Android.Gms.Common.Apis.PendingResult Load (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, bool forceReload)
+        {
+            if (id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z == IntPtr.Zero)
+                id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z = JNIEnv.GetMethodID (class_ref, "load", "(Lcom/google/android/gms/common/api/GoogleApiClient;Z)Lcom/google/android/gms/common/api/PendingResult;");
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (forceReload);
+            global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z, __args), JniHandleOwnership.TransferLocalRef);
+            return __ret;
+        }
 
         static Delegate cb_reveal_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -204,6 +248,17 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_reveal_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
+        public unsafe void Reveal (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id)
+        {
+            if (id_reveal_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ == IntPtr.Zero)
+                id_reveal_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "reveal", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;)V");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            JNIEnv.CallVoidMethod (Handle, id_reveal_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_id);
+        }
 
         static Delegate cb_revealImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -228,6 +283,18 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_revealImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
+        public unsafe global::Android.Gms.Common.Apis.PendingResult RevealImmediate (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id)
+        {
+            if (id_revealImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ == IntPtr.Zero)
+                id_revealImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "revealImmediate", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_revealImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_id);
+            return __ret;
+        }
 
         static Delegate cb_setSteps_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -251,6 +318,18 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_setSteps_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
+        public unsafe void SetSteps (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id, int numSteps)
+        {
+            if (id_setSteps_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I == IntPtr.Zero)
+                id_setSteps_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setSteps", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;I)V");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [3];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            __args [2] = new JValue (numSteps);
+            JNIEnv.CallVoidMethod (Handle, id_setSteps_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I, __args);
+            JNIEnv.DeleteLocalRef (native_id);
+        }
 
         static Delegate cb_setStepsImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
 #pragma warning disable 0169
@@ -275,6 +354,19 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_setStepsImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I;
+        public unsafe global::Android.Gms.Common.Apis.PendingResult SetStepsImmediate (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id, int numSteps)
+        {
+            if (id_setStepsImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I == IntPtr.Zero)
+                id_setStepsImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "setStepsImmediate", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;I)Lcom/google/android/gms/common/api/PendingResult;");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [3];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            __args [2] = new JValue (numSteps);
+            global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_setStepsImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_id);
+            return __ret;
+        }
 
         static Delegate cb_unlock_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -295,6 +387,17 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_unlock_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
+        public unsafe void Unlock (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id)
+        {
+            if (id_unlock_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ == IntPtr.Zero)
+                id_unlock_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "unlock", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;)V");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            JNIEnv.CallVoidMethod (Handle, id_unlock_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_, __args);
+            JNIEnv.DeleteLocalRef (native_id);
+        }
 
         static Delegate cb_unlockImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -319,6 +422,18 @@ namespace Android.Gms.Games.Achievement
 #pragma warning restore 0169
 
         IntPtr id_unlockImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_;
+        public unsafe global::Android.Gms.Common.Apis.PendingResult UnlockImmediate (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, string id)
+        {
+            if (id_unlockImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ == IntPtr.Zero)
+                id_unlockImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "unlockImmediate", "(Lcom/google/android/gms/common/api/GoogleApiClient;Ljava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
+            IntPtr native_id = JNIEnv.NewString (id);
+            JValue* __args = stackalloc JValue [2];
+            __args [0] = new JValue (apiClient);
+            __args [1] = new JValue (native_id);
+            global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_unlockImmediate_Lcom_google_android_gms_common_api_GoogleApiClient_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            JNIEnv.DeleteLocalRef (native_id);
+            return __ret;
+        }
         /// <summary>
         /// Resolved once when the type is first used. Validate checks every wrapped handle against
         /// it.

@@ -141,7 +141,7 @@ namespace Android.Gms.Games.Event {
 		}
 
 		IntPtr id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z;
-		public unsafe global::Android.Gms.Common.Apis.IPendingResult Load (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, bool forceReload)
+		public unsafe global::Android.Gms.Common.Apis.PendingResult Load (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, bool forceReload)
 		{
 			if (id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z == IntPtr.Zero)
 				id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z = JNIEnv.GetMethodID (class_ref, "load", "(Lcom/google/android/gms/common/api/GoogleApiClient;Z)Lcom/google/android/gms/common/api/PendingResult;");
@@ -150,12 +150,12 @@ namespace Android.Gms.Games.Event {
 			__args [1] = new JValue (forceReload);
 			// TransferLocalRef makes the wrapper the owner of the returned local reference, so it
 			// is not released here.
-			global::Android.Gms.Common.Apis.IPendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z, __args), JniHandleOwnership.TransferLocalRef);
+			global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_load_Lcom_google_android_gms_common_api_GoogleApiClient_Z, __args), JniHandleOwnership.TransferLocalRef);
 			return __ret;
 		}
 
 		IntPtr id_loadByIds_Lcom_google_android_gms_common_api_GoogleApiClient_ZarrayLjava_lang_String_;
-		public unsafe global::Android.Gms.Common.Apis.IPendingResult LoadByIds (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, bool forceReload, params string[] eventIds)
+		public unsafe global::Android.Gms.Common.Apis.PendingResult LoadByIds (global::Android.Gms.Common.Apis.GoogleApiClient apiClient, bool forceReload, params string[] eventIds)
 		{
 			if (id_loadByIds_Lcom_google_android_gms_common_api_GoogleApiClient_ZarrayLjava_lang_String_ == IntPtr.Zero)
 				id_loadByIds_Lcom_google_android_gms_common_api_GoogleApiClient_ZarrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadByIds", "(Lcom/google/android/gms/common/api/GoogleApiClient;Z[Ljava/lang/String;)Lcom/google/android/gms/common/api/PendingResult;");
@@ -165,7 +165,7 @@ namespace Android.Gms.Games.Event {
 			__args [0] = new JValue (apiClient);
 			__args [1] = new JValue (forceReload);
 			__args [2] = new JValue (native_eventIds);
-			global::Android.Gms.Common.Apis.IPendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.IPendingResult> (JNIEnv.CallObjectMethod (Handle, id_loadByIds_Lcom_google_android_gms_common_api_GoogleApiClient_ZarrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			global::Android.Gms.Common.Apis.PendingResult __ret = global::Java.Lang.Object.GetObject<global::Android.Gms.Common.Apis.PendingResult> (JNIEnv.CallObjectMethod (Handle, id_loadByIds_Lcom_google_android_gms_common_api_GoogleApiClient_ZarrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
 			// Java may have written into the array it was passed, so the contents are copied back
 			// into the caller's managed array before the local reference is released.
 			if (eventIds != null) {

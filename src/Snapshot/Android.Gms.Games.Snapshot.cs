@@ -290,8 +290,27 @@ namespace Android.Gms.Games.Snapshot {
 		}
 
 		static IntPtr id_getDescription_Landroid_database_CharArrayBuffer_;
+		[Android.Runtime.Register ("getDescription", "(Landroid/database/CharArrayBuffer;)V", "")]
+		public unsafe void GetDescription (global::Android.Database.CharArrayBuffer dataOut)
+		{
+			if (id_getDescription_Landroid_database_CharArrayBuffer_ == IntPtr.Zero)
+				id_getDescription_Landroid_database_CharArrayBuffer_ = JNIEnv.GetMethodID (class_ref, "getDescription", "(Landroid/database/CharArrayBuffer;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (dataOut);
+			JNIEnv.CallVoidMethod (Handle, id_getDescription_Landroid_database_CharArrayBuffer_, __args);
+		}
 
 		static IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+		[Android.Runtime.Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+		public unsafe void WriteToParcel (global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (dest);
+			__args [1] = new JValue ((int) flags);
+			JNIEnv.CallVoidMethod (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+		}
 	}
 #pragma warning restore 1591
 }

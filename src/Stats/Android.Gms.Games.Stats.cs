@@ -327,6 +327,15 @@ namespace Android.Gms.Games.Stats {
 #pragma warning restore 0169
 
 		IntPtr id_writeToParcel_Landroid_os_Parcel_I;
+		public unsafe void WriteToParcel (global::Android.OS.Parcel dest, global::Android.OS.ParcelableWriteFlags flags)
+		{
+			if (id_writeToParcel_Landroid_os_Parcel_I == IntPtr.Zero)
+				id_writeToParcel_Landroid_os_Parcel_I = JNIEnv.GetMethodID (class_ref, "writeToParcel", "(Landroid/os/Parcel;I)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (dest);
+			__args [1] = new JValue ((int) flags);
+			JNIEnv.CallVoidMethod  (Handle, id_writeToParcel_Landroid_os_Parcel_I, __args);
+		}
 
 		static Delegate cb_isDataValid;
 #pragma warning disable 0169

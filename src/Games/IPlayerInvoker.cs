@@ -1,0 +1,69 @@
+/*
+ * Wraps a Java object that implements IPlayer: each member looks its method ID up once against the
+ * object's own class and calls it.
+ */
+using System;
+using Android.Runtime;
+
+namespace Android.Gms.Games {
+
+	[global::Android.Runtime.Register ("com/google/android/gms/games/Player", DoNotGenerateAcw=true)]
+	internal class IPlayerInvoker : global::Java.Lang.Object, global::Android.Gms.Games.IPlayer {
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/google/android/gms/games/Player");
+		IntPtr class_ref;
+
+		public IPlayerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		public static global::Android.Gms.Games.IPlayer GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Android.Gms.Games.IPlayer> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", JNIEnv.GetClassNameFromInstance (handle), "com.google.android.gms.games.Player"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IPlayerInvoker); }
+		}
+
+		IntPtr id_getDisplayName;
+		public unsafe string DisplayName {
+			get {
+				if (id_getDisplayName == IntPtr.Zero)
+					id_getDisplayName = JNIEnv.GetMethodID (class_ref, "getDisplayName", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getDisplayName), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		IntPtr id_getPlayerId;
+		public unsafe string PlayerId {
+			get {
+				if (id_getPlayerId == IntPtr.Zero)
+					id_getPlayerId = JNIEnv.GetMethodID (class_ref, "getPlayerId", "()Ljava/lang/String;");
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getPlayerId), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+	}
+}
