@@ -2,6 +2,7 @@
 // Handles name stand-in Java objects held in a table; a call runs the body of the stand-in Java class
 // (JavaSide.cs), or, when it targets a managed peer, the bindings' n_… handler named by the Register connector.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -63,10 +64,11 @@ namespace Android.Runtime {
 	}
 
 	public static unsafe class JNIEnv {
-		static readonly Dictionary<IntPtr, object> refs = new ();
-		static readonly Dictionary<IntPtr, (string name, string sig)> ids = new ();
-		static readonly Dictionary<object, Java.Lang.Object> peers = new (ReferenceEqualityComparer.Instance);
-		static readonly Dictionary<string, JClass> classes = new ();
+		// Callers on several threads share these tables, as they share a real JVM's.
+		static readonly ConcurrentDictionary<IntPtr, object> refs = new ();
+		static readonly ConcurrentDictionary<IntPtr, (string name, string sig)> ids = new ();
+		static readonly ConcurrentDictionary<object, Java.Lang.Object> peers = new (ReferenceEqualityComparer.Instance);
+		static readonly ConcurrentDictionary<string, JClass> classes = new ();
 		static long next = 0x1000;
 		const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
 
@@ -83,7 +85,7 @@ namespace Android.Runtime {
 		{
 			if (target == null)
 				return IntPtr.Zero;
-			var h = (IntPtr) (next += 8);
+			var h = (IntPtr) System.Threading.Interlocked.Add (ref next, 8);
 			refs [h] = target;
 			return h;
 		}
@@ -97,8 +99,8 @@ namespace Android.Runtime {
 
 		public static IntPtr NewGlobalRef (IntPtr handle) => NewRef (Target (handle));
 		public static IntPtr NewLocalRef (IntPtr handle) => NewRef (Target (handle));
-		public static void DeleteLocalRef (IntPtr handle) => refs.Remove (handle);
-		public static void DeleteGlobalRef (IntPtr handle) => refs.Remove (handle);
+		public static void DeleteLocalRef (IntPtr handle) => refs.TryRemove (handle, out _);
+		public static void DeleteGlobalRef (IntPtr handle) => refs.TryRemove (handle, out _);
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : NewLocalRef (value.Handle);
 
 		internal static JClass Class (string name)
@@ -222,7 +224,7 @@ namespace Android.Runtime {
 			foreach (var e in ids)
 				if (e.Value == (name, signature))
 					return e.Key;
-			var id = (IntPtr) (next += 8);
+			var id = (IntPtr) System.Threading.Interlocked.Add (ref next, 8);
 			ids [id] = (name, signature);
 			return id;
 		}
@@ -354,7 +356,7 @@ namespace Android.Runtime {
 		{
 			var s = (string) Target (value);
 			if (transfer != JniHandleOwnership.DoNotTransfer)
-				refs.Remove (value);
+				refs.TryRemove (value, out _);
 			return s;
 		}
 
@@ -368,7 +370,7 @@ namespace Android.Runtime {
 			var copy = Array.CreateInstance (element_type, source.Length);
 			Array.Copy (source, copy, source.Length);
 			if (transfer != JniHandleOwnership.DoNotTransfer)
-				refs.Remove (array_ptr);
+				refs.TryRemove (array_ptr, out _);
 			return copy;
 		}
 
@@ -389,7 +391,7 @@ namespace Android.Runtime {
 		{
 			var target = Target (handle);
 			if (peers.TryGetValue (target, out var p) && p == peer)
-				peers.Remove (target);
+				peers.TryRemove (target, out _);
 		}
 
 		internal static object GetObject (IntPtr handle, JniHandleOwnership transfer, Type want)
@@ -399,7 +401,7 @@ namespace Android.Runtime {
 			var target = Target (handle);
 			if (peers.TryGetValue (target, out var peer) && want.IsInstanceOfType (peer)) {
 				if (transfer != JniHandleOwnership.DoNotTransfer)
-					refs.Remove (handle);
+					refs.TryRemove (handle, out _);
 				return peer;
 			}
 			Type type = null;
