@@ -74,8 +74,9 @@ namespace StandIn {
 			return New ("standin/games/Events", ("all", events.Select (JNIEnv.Target).ToList ()));
 		}
 
-		// A DataHolder whose rows map column names to values.
-		public static IntPtr DataHolder (params Dictionary<string, object> [] rows) => New ("com/google/android/gms/common/data/DataHolder", ("rows", rows.ToList ()));
+		// A DataHolder whose rows map column names to values (a handle stands for the object it names).
+		public static IntPtr DataHolder (params Dictionary<string, object> [] rows) => New ("com/google/android/gms/common/data/DataHolder",
+			("rows", rows.Select (r => r.ToDictionary (e => e.Key, e => e.Value is IntPtr h ? JNIEnv.Target (h) : e.Value)).ToList ()));
 
 		static JObject Obj (string className, params (string key, object value) [] fields) => (JObject) JNIEnv.Target (New (className, fields));
 
