@@ -145,7 +145,7 @@ namespace StandIn {
 			creator.Method ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", (o, a) => {
 				var entity = new JObject (stats);
 				foreach (var (key, kind) in Parcelled (stats))
-					entity.F [key] = kind == 'Z' ? (object) ((int) Read ((JObject) a [0]) != 0) : Read ((JObject) a [0]);
+					entity.F [Key (key)] = kind == 'Z' ? (object) ((int) Read ((JObject) a [0]) != 0) : Read ((JObject) a [0]);
 				return entity;
 			});
 			stats.Statics ["CREATOR"] = new JObject (creator);
