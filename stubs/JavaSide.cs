@@ -50,12 +50,12 @@ namespace StandIn {
 	public static class JavaSide {
 
 		// Makes a stand-in Java object of the named class with the given field values (a handle stands for
-		// the object it names) and returns a local reference to it.
+		// the object it names, an array of handles a java.util.List of them) and returns a local reference to it.
 		public static IntPtr New (string className, params (string key, object value) [] fields)
 		{
 			var o = new JObject (JNIEnv.Class (className));
 			foreach (var (key, value) in fields)
-				o.F [key] = value is IntPtr h ? JNIEnv.Target (h) : value;
+				o.F [key] = value is IntPtr h ? JNIEnv.Target (h) : value is IntPtr [] list ? list.Select (JNIEnv.Target).ToList () : value;
 			return JNIEnv.NewRef (o);
 		}
 
