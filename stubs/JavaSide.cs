@@ -55,7 +55,7 @@ namespace StandIn {
 		{
 			var o = new JObject (JNIEnv.Class (className));
 			foreach (var (key, value) in fields)
-				o.F [key] = value is IntPtr h ? JNIEnv.Target (h) : value is IntPtr [] list ? list.Select (JNIEnv.Target).ToList () : value;
+				o.F [key] = Target (value);
 			return JNIEnv.NewRef (o);
 		}
 
@@ -76,7 +76,10 @@ namespace StandIn {
 
 		// A DataHolder whose rows map column names to values (a handle stands for the object it names).
 		public static IntPtr DataHolder (params Dictionary<string, object> [] rows) => New ("com/google/android/gms/common/data/DataHolder",
-			("rows", rows.Select (r => r.ToDictionary (e => e.Key, e => e.Value is IntPtr h ? JNIEnv.Target (h) : e.Value)).ToList ()));
+			("rows", rows.Select (r => r.ToDictionary (e => e.Key, e => Target (e.Value))).ToList ()));
+
+		// A field value as the Java side holds it: a handle as the object it names, an array of handles as a list.
+		static object Target (object value) => value is IntPtr h ? JNIEnv.Target (h) : value is IntPtr [] list ? list.Select (JNIEnv.Target).ToList () : value;
 
 		static JObject Obj (string className, params (string key, object value) [] fields) => (JObject) JNIEnv.Target (New (className, fields));
 

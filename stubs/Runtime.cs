@@ -249,8 +249,7 @@ namespace Android.Runtime {
 			}
 			var c = nonvirtual ? (JClass) Target (kls) : ClassOf (target);
 			var body = c.Find (name + sig) ?? throw new MissingMethodException ("java.lang.AbstractMethodError: " + c.Name + "." + name + sig);
-			var decoded = Args (sig).Select ((k, i) => k == 'L' ? Target (args [i].l) : Raw (k, args [i])).ToArray ();
-			var ret = body (Self (c, target), decoded);
+			var ret = body (Self (c, target), Decode (sig, args));
 			return IsObject (sig [sig.IndexOf (')') + 1]) ? NewRef (ret) : ret;
 		}
 
@@ -258,8 +257,9 @@ namespace Android.Runtime {
 		internal static object Call (IntPtr self, string name, string sig, params object [] args)
 		{
 			var target = Target (self);
-			var body = ClassOf (target).Find (name + sig) ?? throw new MissingMethodException (name + sig);
-			var ret = body (Self (ClassOf (target), target), args);
+			var c = ClassOf (target);
+			var body = c.Find (name + sig) ?? throw new MissingMethodException (name + sig);
+			var ret = body (Self (c, target), args);
 			return IsObject (sig [sig.IndexOf (')') + 1]) ? NewRef (ret) : ret;
 		}
 
@@ -298,6 +298,9 @@ namespace Android.Runtime {
 			}
 			return kinds;
 		}
+
+		// The JNI arguments of a call as the values a stand-in method body takes: objects as their targets.
+		static object [] Decode (string sig, JValue* args) => Args (sig).Select ((k, i) => k == 'L' ? Target (args [i].l) : Raw (k, args [i])).ToArray ();
 
 		static object Raw (char kind, JValue v) => kind switch {
 			'Z' => v.i != 0,
@@ -344,7 +347,7 @@ namespace Android.Runtime {
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature, JValue* constructorParameters)
 		{
 			var o = (JObject) Target (instance);
-			o.Class.Find ("<init>" + jniCtorSignature)?.Invoke (o, Args (jniCtorSignature).Select ((k, i) => k == 'L' ? Target (constructorParameters [i].l) : Raw (k, constructorParameters [i])).ToArray ());
+			o.Class.Find ("<init>" + jniCtorSignature)?.Invoke (o, Decode (jniCtorSignature, constructorParameters));
 		}
 		public static void FinishCreateInstance (IntPtr instance, string jniCtorSignature) => FinishCreateInstance (instance, jniCtorSignature, null);
 

@@ -2,8 +2,8 @@
  * Wraps a Java object that implements IAppContentSection: each member looks its method ID up once against the
  * object's own class and calls it.
  */
-using System.Collections.Generic;
 using System;
+using System.Collections.Generic;
 using Android.Runtime;
 
 namespace Android.Gms.Games.AppContent {
