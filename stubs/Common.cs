@@ -9,10 +9,21 @@ namespace Android.OS {
 
 	[Register ("android/os/Parcelable", "", "Android.OS.IParcelableInvoker")]
 	public interface IParcelable : IJavaObject {
-		[Register ("describeContents", "()I", "")]
+		[Register ("describeContents", "()I", "GetDescribeContentsHandler:Android.OS.IParcelableInvoker")]
 		int DescribeContents ();
-		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "")]
+		[Register ("writeToParcel", "(Landroid/os/Parcel;I)V", "GetWriteToParcel_Landroid_os_Parcel_IHandler:Android.OS.IParcelableInvoker")]
 		void WriteToParcel (Parcel dest, ParcelableWriteFlags flags);
+	}
+
+	// Wraps a Java Parcelable; its handlers let Java reach a managed implementation.
+	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]
+	internal class IParcelableInvoker : Java.Lang.Object, IParcelable {
+		public IParcelableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public int DescribeContents () => (int) JNIEnv.Call (Handle, "describeContents", "()I");
+		public void WriteToParcel (Parcel dest, ParcelableWriteFlags flags) => JNIEnv.Call (Handle, "writeToParcel", "(Landroid/os/Parcel;I)V", JNIEnv.Target (dest.Handle), (int) flags);
+		static Delegate GetDescribeContentsHandler () => (Func<IntPtr, IntPtr, int>) ((env, self) => GetObject<IParcelable> (self, JniHandleOwnership.DoNotTransfer).DescribeContents ());
+		static Delegate GetWriteToParcel_Landroid_os_Parcel_IHandler () => (Action<IntPtr, IntPtr, IntPtr, int>) ((env, self, dest, flags)
+			=> GetObject<IParcelable> (self, JniHandleOwnership.DoNotTransfer).WriteToParcel (GetObject<Parcel> (dest, JniHandleOwnership.DoNotTransfer), (ParcelableWriteFlags) flags));
 	}
 
 	[Register ("android/os/Parcelable$Creator", "", "Android.OS.IParcelableCreatorInvoker")]
@@ -76,6 +87,7 @@ namespace Android.Content {
 namespace Android.Database {
 	[Register ("android/database/CharArrayBuffer", DoNotGenerateAcw = true)]
 	public sealed class CharArrayBuffer : Java.Lang.Object {
+		CharArrayBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public CharArrayBuffer (int size) : base (JavaSide.New ("android/database/CharArrayBuffer", ("data", new char [size]), ("sizeCopied", 0)), JniHandleOwnership.TransferLocalRef) {}
 		public char [] Data => (char []) ((JObject) JNIEnv.Target (Handle)).F ["data"];
 		public int SizeCopied => (int) ((JObject) JNIEnv.Target (Handle)).F ["sizeCopied"];
@@ -123,9 +135,19 @@ namespace Android.Gms.Common.Data {
 
 	[Register ("com/google/android/gms/common/data/Freezable", "", "")]
 	public interface IFreezable : IJavaObject {
-		bool IsDataValid { [Register ("isDataValid", "()Z", "")] get; }
-		[Register ("freeze", "()Ljava/lang/Object;", "")]
+		bool IsDataValid { [Register ("isDataValid", "()Z", "GetIsDataValidHandler:Android.Gms.Common.Data.IFreezableInvoker")] get; }
+		[Register ("freeze", "()Ljava/lang/Object;", "GetFreezeHandler:Android.Gms.Common.Data.IFreezableInvoker")]
 		Java.Lang.Object Freeze ();
+	}
+
+	// Wraps a Java Freezable; its handlers let Java reach a managed implementation.
+	[Register ("com/google/android/gms/common/data/Freezable", DoNotGenerateAcw = true)]
+	internal class IFreezableInvoker : Java.Lang.Object, IFreezable {
+		public IFreezableInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+		public bool IsDataValid => (bool) JNIEnv.Call (Handle, "isDataValid", "()Z");
+		public Java.Lang.Object Freeze () => GetObject<Java.Lang.Object> ((IntPtr) JNIEnv.Call (Handle, "freeze", "()Ljava/lang/Object;"), JniHandleOwnership.TransferLocalRef);
+		static Delegate GetIsDataValidHandler () => (Func<IntPtr, IntPtr, bool>) ((env, self) => GetObject<IFreezable> (self, JniHandleOwnership.DoNotTransfer).IsDataValid);
+		static Delegate GetFreezeHandler () => (Func<IntPtr, IntPtr, IntPtr>) ((env, self) => JNIEnv.ToLocalJniHandle (GetObject<IFreezable> (self, JniHandleOwnership.DoNotTransfer).Freeze ()));
 	}
 
 	// A reference to one row of a DataHolder.

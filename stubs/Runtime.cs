@@ -61,6 +61,8 @@ namespace Android.Runtime {
 				JNIEnv.DeleteLocalRef (handle);
 			return list;
 		}
+
+		public static IntPtr ToLocalJniHandle (IList<T> items) => items == null ? IntPtr.Zero : JNIEnv.NewRef (items.Select (i => JNIEnv.Target (i.Handle)).ToList ());
 	}
 
 	public static unsafe class JNIEnv {
