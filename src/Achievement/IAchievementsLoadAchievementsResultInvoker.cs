@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Achievement {
 			get { return typeof (IAchievementsLoadAchievementsResultInvoker); }
 		}
 
+		static Delegate cb_getAchievements;
+#pragma warning disable 0169
+		static Delegate GetGetAchievementsHandler ()
+		{
+			if (cb_getAchievements == null)
+				cb_getAchievements = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAchievements);
+			return cb_getAchievements;
+		}
+
+		static IntPtr n_GetAchievements (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Achievement.IAchievementsLoadAchievementsResult __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Achievement.IAchievementsLoadAchievementsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Achievements);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getAchievements;
 		public unsafe AchievementBuffer Achievements {
 			get {

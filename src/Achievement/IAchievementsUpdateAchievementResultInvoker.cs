@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Achievement {
 			get { return typeof (IAchievementsUpdateAchievementResultInvoker); }
 		}
 
+		static Delegate cb_getAchievementId;
+#pragma warning disable 0169
+		static Delegate GetGetAchievementIdHandler ()
+		{
+			if (cb_getAchievementId == null)
+				cb_getAchievementId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAchievementId);
+			return cb_getAchievementId;
+		}
+
+		static IntPtr n_GetAchievementId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Achievement.IAchievementsUpdateAchievementResult __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Achievement.IAchievementsUpdateAchievementResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.AchievementId);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getAchievementId;
 		public unsafe string AchievementId {
 			get {

@@ -48,6 +48,22 @@ namespace Android.Gms.Games.AppContent {
 			get { return typeof (IAppContentActionInvoker); }
 		}
 
+		static Delegate cb_getExtras;
+#pragma warning disable 0169
+		static Delegate GetGetExtrasHandler ()
+		{
+			if (cb_getExtras == null)
+				cb_getExtras = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetExtras);
+			return cb_getExtras;
+		}
+
+		static IntPtr n_GetExtras (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentAction __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentAction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Extras);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getExtras;
 		public unsafe global::Android.OS.Bundle Extras {
 			get {
@@ -57,6 +73,22 @@ namespace Android.Gms.Games.AppContent {
 			}
 		}
 
+		static Delegate cb_getId;
+#pragma warning disable 0169
+		static Delegate GetGetIdHandler ()
+		{
+			if (cb_getId == null)
+				cb_getId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetId);
+			return cb_getId;
+		}
+
+		static IntPtr n_GetId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentAction __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentAction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Id);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getId;
 		public unsafe string Id {
 			get {
@@ -65,6 +97,22 @@ namespace Android.Gms.Games.AppContent {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentAction __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentAction> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Type);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getType;
 		public unsafe string Type {

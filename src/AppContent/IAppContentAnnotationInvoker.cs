@@ -48,6 +48,22 @@ namespace Android.Gms.Games.AppContent {
 			get { return typeof (IAppContentAnnotationInvoker); }
 		}
 
+		static Delegate cb_getDescription;
+#pragma warning disable 0169
+		static Delegate GetGetDescriptionHandler ()
+		{
+			if (cb_getDescription == null)
+				cb_getDescription = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDescription);
+			return cb_getDescription;
+		}
+
+		static IntPtr n_GetDescription (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentAnnotation __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentAnnotation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Description);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getDescription;
 		public unsafe string Description {
 			get {
@@ -57,6 +73,22 @@ namespace Android.Gms.Games.AppContent {
 			}
 		}
 
+		static Delegate cb_getId;
+#pragma warning disable 0169
+		static Delegate GetGetIdHandler ()
+		{
+			if (cb_getId == null)
+				cb_getId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetId);
+			return cb_getId;
+		}
+
+		static IntPtr n_GetId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentAnnotation __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentAnnotation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Id);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getId;
 		public unsafe string Id {
 			get {
@@ -65,6 +97,22 @@ namespace Android.Gms.Games.AppContent {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getTitle;
+#pragma warning disable 0169
+		static Delegate GetGetTitleHandler ()
+		{
+			if (cb_getTitle == null)
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+			return cb_getTitle;
+		}
+
+		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentAnnotation __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentAnnotation> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Title);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getTitle;
 		public unsafe string Title {

@@ -49,6 +49,22 @@ namespace Android.Gms.Games.AppContent {
 			get { return typeof (IAppContentCardInvoker); }
 		}
 
+		static Delegate cb_getActions;
+#pragma warning disable 0169
+		static Delegate GetGetActionsHandler ()
+		{
+			if (cb_getActions == null)
+				cb_getActions = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetActions);
+			return cb_getActions;
+		}
+
+		static IntPtr n_GetActions (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentCard __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return global::Android.Runtime.JavaList<IAppContentAction>.ToLocalJniHandle (__this.Actions);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getActions;
 		public unsafe IList<IAppContentAction> Actions {
 			get {
@@ -57,6 +73,22 @@ namespace Android.Gms.Games.AppContent {
 				return global::Android.Runtime.JavaList<IAppContentAction>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getActions), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getDescription;
+#pragma warning disable 0169
+		static Delegate GetGetDescriptionHandler ()
+		{
+			if (cb_getDescription == null)
+				cb_getDescription = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDescription);
+			return cb_getDescription;
+		}
+
+		static IntPtr n_GetDescription (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentCard __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Description);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getDescription;
 		public unsafe string Description {
@@ -67,6 +99,22 @@ namespace Android.Gms.Games.AppContent {
 			}
 		}
 
+		static Delegate cb_getExtras;
+#pragma warning disable 0169
+		static Delegate GetGetExtrasHandler ()
+		{
+			if (cb_getExtras == null)
+				cb_getExtras = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetExtras);
+			return cb_getExtras;
+		}
+
+		static IntPtr n_GetExtras (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentCard __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Extras);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getExtras;
 		public unsafe global::Android.OS.Bundle Extras {
 			get {
@@ -75,6 +123,22 @@ namespace Android.Gms.Games.AppContent {
 				return global::Java.Lang.Object.GetObject<global::Android.OS.Bundle> (JNIEnv.CallObjectMethod (Handle, id_getExtras), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getId;
+#pragma warning disable 0169
+		static Delegate GetGetIdHandler ()
+		{
+			if (cb_getId == null)
+				cb_getId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetId);
+			return cb_getId;
+		}
+
+		static IntPtr n_GetId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentCard __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Id);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getId;
 		public unsafe string Id {
@@ -85,6 +149,22 @@ namespace Android.Gms.Games.AppContent {
 			}
 		}
 
+		static Delegate cb_getTitle;
+#pragma warning disable 0169
+		static Delegate GetGetTitleHandler ()
+		{
+			if (cb_getTitle == null)
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+			return cb_getTitle;
+		}
+
+		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentCard __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Title);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getTitle;
 		public unsafe string Title {
 			get {
@@ -93,6 +173,22 @@ namespace Android.Gms.Games.AppContent {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentCard __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentCard> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Type);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getType;
 		public unsafe string Type {

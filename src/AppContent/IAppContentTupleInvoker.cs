@@ -48,6 +48,22 @@ namespace Android.Gms.Games.AppContent {
 			get { return typeof (IAppContentTupleInvoker); }
 		}
 
+		static Delegate cb_getName;
+#pragma warning disable 0169
+		static Delegate GetGetNameHandler ()
+		{
+			if (cb_getName == null)
+				cb_getName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetName);
+			return cb_getName;
+		}
+
+		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentTuple __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentTuple> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Name);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getName;
 		public unsafe string Name {
 			get {
@@ -56,6 +72,22 @@ namespace Android.Gms.Games.AppContent {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getName), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getValue;
+#pragma warning disable 0169
+		static Delegate GetGetValueHandler ()
+		{
+			if (cb_getValue == null)
+				cb_getValue = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetValue);
+			return cb_getValue;
+		}
+
+		static IntPtr n_GetValue (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.AppContent.IAppContentTuple __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.AppContent.IAppContentTuple> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Value);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getValue;
 		public unsafe string Value {

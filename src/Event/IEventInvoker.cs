@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Event {
 			get { return typeof (IEventInvoker); }
 		}
 
+		static Delegate cb_getDescription;
+#pragma warning disable 0169
+		static Delegate GetGetDescriptionHandler ()
+		{
+			if (cb_getDescription == null)
+				cb_getDescription = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDescription);
+			return cb_getDescription;
+		}
+
+		static IntPtr n_GetDescription (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Description);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getDescription;
 		public unsafe string Description {
 			get {
@@ -56,6 +72,22 @@ namespace Android.Gms.Games.Event {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getDescription), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getEventId;
+#pragma warning disable 0169
+		static Delegate GetGetEventIdHandler ()
+		{
+			if (cb_getEventId == null)
+				cb_getEventId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetEventId);
+			return cb_getEventId;
+		}
+
+		static IntPtr n_GetEventId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.EventId);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getEventId;
 		public unsafe string EventId {
@@ -66,6 +98,22 @@ namespace Android.Gms.Games.Event {
 			}
 		}
 
+		static Delegate cb_getFormattedValue;
+#pragma warning disable 0169
+		static Delegate GetGetFormattedValueHandler ()
+		{
+			if (cb_getFormattedValue == null)
+				cb_getFormattedValue = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetFormattedValue);
+			return cb_getFormattedValue;
+		}
+
+		static IntPtr n_GetFormattedValue (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.FormattedValue);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getFormattedValue;
 		public unsafe string FormattedValue {
 			get {
@@ -74,6 +122,22 @@ namespace Android.Gms.Games.Event {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getFormattedValue), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getIconImageUri;
+#pragma warning disable 0169
+		static Delegate GetGetIconImageUriHandler ()
+		{
+			if (cb_getIconImageUri == null)
+				cb_getIconImageUri = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetIconImageUri);
+			return cb_getIconImageUri;
+		}
+
+		static IntPtr n_GetIconImageUri (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.IconImageUri);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getIconImageUri;
 		public unsafe global::Android.Net.Uri IconImageUri {
@@ -84,6 +148,22 @@ namespace Android.Gms.Games.Event {
 			}
 		}
 
+		static Delegate cb_getIconImageUrl;
+#pragma warning disable 0169
+		static Delegate GetGetIconImageUrlHandler ()
+		{
+			if (cb_getIconImageUrl == null)
+				cb_getIconImageUrl = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetIconImageUrl);
+			return cb_getIconImageUrl;
+		}
+
+		static IntPtr n_GetIconImageUrl (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.IconImageUrl);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getIconImageUrl;
 		public unsafe string IconImageUrl {
 			get {
@@ -92,6 +172,22 @@ namespace Android.Gms.Games.Event {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getIconImageUrl), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_isVisible;
+#pragma warning disable 0169
+		static Delegate GetIsVisibleHandler ()
+		{
+			if (cb_isVisible == null)
+				cb_isVisible = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_IsVisible);
+			return cb_isVisible;
+		}
+
+		static bool n_IsVisible (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsVisible;
+		}
+#pragma warning restore 0169
 
 		IntPtr id_isVisible;
 		public unsafe bool IsVisible {
@@ -102,6 +198,22 @@ namespace Android.Gms.Games.Event {
 			}
 		}
 
+		static Delegate cb_getName;
+#pragma warning disable 0169
+		static Delegate GetGetNameHandler ()
+		{
+			if (cb_getName == null)
+				cb_getName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetName);
+			return cb_getName;
+		}
+
+		static IntPtr n_GetName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Name);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getName;
 		public unsafe string Name {
 			get {
@@ -110,6 +222,22 @@ namespace Android.Gms.Games.Event {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getName), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getPlayer;
+#pragma warning disable 0169
+		static Delegate GetGetPlayerHandler ()
+		{
+			if (cb_getPlayer == null)
+				cb_getPlayer = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPlayer);
+			return cb_getPlayer;
+		}
+
+		static IntPtr n_GetPlayer (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Player);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getPlayer;
 		public unsafe IPlayer Player {
@@ -120,6 +248,22 @@ namespace Android.Gms.Games.Event {
 			}
 		}
 
+		static Delegate cb_getValue;
+#pragma warning disable 0169
+		static Delegate GetGetValueHandler ()
+		{
+			if (cb_getValue == null)
+				cb_getValue = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetValue);
+			return cb_getValue;
+		}
+
+		static long n_GetValue (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Value;
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getValue;
 		public unsafe long Value {
 			get {
@@ -128,6 +272,23 @@ namespace Android.Gms.Games.Event {
 				return JNIEnv.CallLongMethod (Handle, id_getValue);
 			}
 		}
+
+		static Delegate cb_getDescription_Landroid_database_CharArrayBuffer_;
+#pragma warning disable 0169
+		static Delegate GetGetDescription_Landroid_database_CharArrayBuffer_Handler ()
+		{
+			if (cb_getDescription_Landroid_database_CharArrayBuffer_ == null)
+				cb_getDescription_Landroid_database_CharArrayBuffer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_GetDescription_Landroid_database_CharArrayBuffer_);
+			return cb_getDescription_Landroid_database_CharArrayBuffer_;
+		}
+
+		static void n_GetDescription_Landroid_database_CharArrayBuffer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataOut)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Database.CharArrayBuffer dataOut = global::Java.Lang.Object.GetObject<global::Android.Database.CharArrayBuffer> (native_dataOut, JniHandleOwnership.DoNotTransfer);
+			__this.GetDescription (dataOut);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getDescription_Landroid_database_CharArrayBuffer_;
 		public unsafe void GetDescription (global::Android.Database.CharArrayBuffer dataOut)
@@ -139,6 +300,23 @@ namespace Android.Gms.Games.Event {
 			JNIEnv.CallVoidMethod (Handle, id_getDescription_Landroid_database_CharArrayBuffer_, __args);
 		}
 
+		static Delegate cb_getFormattedValue_Landroid_database_CharArrayBuffer_;
+#pragma warning disable 0169
+		static Delegate GetGetFormattedValue_Landroid_database_CharArrayBuffer_Handler ()
+		{
+			if (cb_getFormattedValue_Landroid_database_CharArrayBuffer_ == null)
+				cb_getFormattedValue_Landroid_database_CharArrayBuffer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_GetFormattedValue_Landroid_database_CharArrayBuffer_);
+			return cb_getFormattedValue_Landroid_database_CharArrayBuffer_;
+		}
+
+		static void n_GetFormattedValue_Landroid_database_CharArrayBuffer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataOut)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Database.CharArrayBuffer dataOut = global::Java.Lang.Object.GetObject<global::Android.Database.CharArrayBuffer> (native_dataOut, JniHandleOwnership.DoNotTransfer);
+			__this.GetFormattedValue (dataOut);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getFormattedValue_Landroid_database_CharArrayBuffer_;
 		public unsafe void GetFormattedValue (global::Android.Database.CharArrayBuffer dataOut)
 		{
@@ -148,6 +326,23 @@ namespace Android.Gms.Games.Event {
 			__args [0] = new JValue (dataOut);
 			JNIEnv.CallVoidMethod (Handle, id_getFormattedValue_Landroid_database_CharArrayBuffer_, __args);
 		}
+
+		static Delegate cb_getName_Landroid_database_CharArrayBuffer_;
+#pragma warning disable 0169
+		static Delegate GetGetName_Landroid_database_CharArrayBuffer_Handler ()
+		{
+			if (cb_getName_Landroid_database_CharArrayBuffer_ == null)
+				cb_getName_Landroid_database_CharArrayBuffer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_GetName_Landroid_database_CharArrayBuffer_);
+			return cb_getName_Landroid_database_CharArrayBuffer_;
+		}
+
+		static void n_GetName_Landroid_database_CharArrayBuffer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataOut)
+		{
+			global::Android.Gms.Games.Event.IEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Database.CharArrayBuffer dataOut = global::Java.Lang.Object.GetObject<global::Android.Database.CharArrayBuffer> (native_dataOut, JniHandleOwnership.DoNotTransfer);
+			__this.GetName (dataOut);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getName_Landroid_database_CharArrayBuffer_;
 		public unsafe void GetName (global::Android.Database.CharArrayBuffer dataOut)

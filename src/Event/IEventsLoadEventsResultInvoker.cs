@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Event {
 			get { return typeof (IEventsLoadEventsResultInvoker); }
 		}
 
+		static Delegate cb_getEvents;
+#pragma warning disable 0169
+		static Delegate GetGetEventsHandler ()
+		{
+			if (cb_getEvents == null)
+				cb_getEvents = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetEvents);
+			return cb_getEvents;
+		}
+
+		static IntPtr n_GetEvents (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Event.IEventsLoadEventsResult __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Event.IEventsLoadEventsResult> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Events);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getEvents;
 		public unsafe EventBuffer Events {
 			get {

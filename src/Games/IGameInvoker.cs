@@ -48,6 +48,22 @@ namespace Android.Gms.Games {
 			get { return typeof (IGameInvoker); }
 		}
 
+		static Delegate cb_getApplicationId;
+#pragma warning disable 0169
+		static Delegate GetGetApplicationIdHandler ()
+		{
+			if (cb_getApplicationId == null)
+				cb_getApplicationId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetApplicationId);
+			return cb_getApplicationId;
+		}
+
+		static IntPtr n_GetApplicationId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.IGame __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.IGame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.ApplicationId);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getApplicationId;
 		public unsafe string ApplicationId {
 			get {
@@ -56,6 +72,22 @@ namespace Android.Gms.Games {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getApplicationId), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getDisplayName;
+#pragma warning disable 0169
+		static Delegate GetGetDisplayNameHandler ()
+		{
+			if (cb_getDisplayName == null)
+				cb_getDisplayName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDisplayName);
+			return cb_getDisplayName;
+		}
+
+		static IntPtr n_GetDisplayName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.IGame __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.IGame> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.DisplayName);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getDisplayName;
 		public unsafe string DisplayName {

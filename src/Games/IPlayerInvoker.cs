@@ -48,6 +48,22 @@ namespace Android.Gms.Games {
 			get { return typeof (IPlayerInvoker); }
 		}
 
+		static Delegate cb_getDisplayName;
+#pragma warning disable 0169
+		static Delegate GetGetDisplayNameHandler ()
+		{
+			if (cb_getDisplayName == null)
+				cb_getDisplayName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDisplayName);
+			return cb_getDisplayName;
+		}
+
+		static IntPtr n_GetDisplayName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.IPlayer __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.IPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.DisplayName);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getDisplayName;
 		public unsafe string DisplayName {
 			get {
@@ -56,6 +72,22 @@ namespace Android.Gms.Games {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getDisplayName), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getPlayerId;
+#pragma warning disable 0169
+		static Delegate GetGetPlayerIdHandler ()
+		{
+			if (cb_getPlayerId == null)
+				cb_getPlayerId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetPlayerId);
+			return cb_getPlayerId;
+		}
+
+		static IntPtr n_GetPlayerId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.IPlayer __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.IPlayer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.PlayerId);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getPlayerId;
 		public unsafe string PlayerId {

@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Snapshot {
 			get { return typeof (ISnapshotMetadataInvoker); }
 		}
 
+		static Delegate cb_getCoverImageAspectRatio;
+#pragma warning disable 0169
+		static Delegate GetGetCoverImageAspectRatioHandler ()
+		{
+			if (cb_getCoverImageAspectRatio == null)
+				cb_getCoverImageAspectRatio = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, float>) n_GetCoverImageAspectRatio);
+			return cb_getCoverImageAspectRatio;
+		}
+
+		static float n_GetCoverImageAspectRatio (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.CoverImageAspectRatio;
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getCoverImageAspectRatio;
 		public unsafe float CoverImageAspectRatio {
 			get {
@@ -56,6 +72,22 @@ namespace Android.Gms.Games.Snapshot {
 				return JNIEnv.CallFloatMethod (Handle, id_getCoverImageAspectRatio);
 			}
 		}
+
+		static Delegate cb_getCoverImageUri;
+#pragma warning disable 0169
+		static Delegate GetGetCoverImageUriHandler ()
+		{
+			if (cb_getCoverImageUri == null)
+				cb_getCoverImageUri = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCoverImageUri);
+			return cb_getCoverImageUri;
+		}
+
+		static IntPtr n_GetCoverImageUri (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CoverImageUri);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getCoverImageUri;
 		public unsafe global::Android.Net.Uri CoverImageUri {
@@ -66,6 +98,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_getCoverImageUrl;
+#pragma warning disable 0169
+		static Delegate GetGetCoverImageUrlHandler ()
+		{
+			if (cb_getCoverImageUrl == null)
+				cb_getCoverImageUrl = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetCoverImageUrl);
+			return cb_getCoverImageUrl;
+		}
+
+		static IntPtr n_GetCoverImageUrl (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.CoverImageUrl);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getCoverImageUrl;
 		public unsafe string CoverImageUrl {
 			get {
@@ -74,6 +122,22 @@ namespace Android.Gms.Games.Snapshot {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getCoverImageUrl), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getDescription;
+#pragma warning disable 0169
+		static Delegate GetGetDescriptionHandler ()
+		{
+			if (cb_getDescription == null)
+				cb_getDescription = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDescription);
+			return cb_getDescription;
+		}
+
+		static IntPtr n_GetDescription (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Description);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getDescription;
 		public unsafe string Description {
@@ -84,6 +148,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_getDeviceName;
+#pragma warning disable 0169
+		static Delegate GetGetDeviceNameHandler ()
+		{
+			if (cb_getDeviceName == null)
+				cb_getDeviceName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDeviceName);
+			return cb_getDeviceName;
+		}
+
+		static IntPtr n_GetDeviceName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.DeviceName);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getDeviceName;
 		public unsafe string DeviceName {
 			get {
@@ -92,6 +172,22 @@ namespace Android.Gms.Games.Snapshot {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getDeviceName), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getGame;
+#pragma warning disable 0169
+		static Delegate GetGetGameHandler ()
+		{
+			if (cb_getGame == null)
+				cb_getGame = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetGame);
+			return cb_getGame;
+		}
+
+		static IntPtr n_GetGame (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Game);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getGame;
 		public unsafe global::Android.Gms.Games.IGame Game {
@@ -102,6 +198,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_hasChangePending;
+#pragma warning disable 0169
+		static Delegate GetHasChangePendingHandler ()
+		{
+			if (cb_hasChangePending == null)
+				cb_hasChangePending = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, bool>) n_HasChangePending);
+			return cb_hasChangePending;
+		}
+
+		static bool n_HasChangePending (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.HasChangePending;
+		}
+#pragma warning restore 0169
+
 		IntPtr id_hasChangePending;
 		public unsafe bool HasChangePending {
 			get {
@@ -110,6 +222,22 @@ namespace Android.Gms.Games.Snapshot {
 				return JNIEnv.CallBooleanMethod (Handle, id_hasChangePending);
 			}
 		}
+
+		static Delegate cb_getLastModifiedTimestamp;
+#pragma warning disable 0169
+		static Delegate GetGetLastModifiedTimestampHandler ()
+		{
+			if (cb_getLastModifiedTimestamp == null)
+				cb_getLastModifiedTimestamp = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetLastModifiedTimestamp);
+			return cb_getLastModifiedTimestamp;
+		}
+
+		static long n_GetLastModifiedTimestamp (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.LastModifiedTimestamp;
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getLastModifiedTimestamp;
 		public unsafe long LastModifiedTimestamp {
@@ -120,6 +248,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_getOwner;
+#pragma warning disable 0169
+		static Delegate GetGetOwnerHandler ()
+		{
+			if (cb_getOwner == null)
+				cb_getOwner = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetOwner);
+			return cb_getOwner;
+		}
+
+		static IntPtr n_GetOwner (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.Owner);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getOwner;
 		public unsafe global::Android.Gms.Games.IPlayer Owner {
 			get {
@@ -128,6 +272,22 @@ namespace Android.Gms.Games.Snapshot {
 				return global::Java.Lang.Object.GetObject<global::Android.Gms.Games.IPlayer> (JNIEnv.CallObjectMethod (Handle, id_getOwner), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getPlayedTime;
+#pragma warning disable 0169
+		static Delegate GetGetPlayedTimeHandler ()
+		{
+			if (cb_getPlayedTime == null)
+				cb_getPlayedTime = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetPlayedTime);
+			return cb_getPlayedTime;
+		}
+
+		static long n_GetPlayedTime (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.PlayedTime;
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getPlayedTime;
 		public unsafe long PlayedTime {
@@ -138,6 +298,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_getProgressValue;
+#pragma warning disable 0169
+		static Delegate GetGetProgressValueHandler ()
+		{
+			if (cb_getProgressValue == null)
+				cb_getProgressValue = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, long>) n_GetProgressValue);
+			return cb_getProgressValue;
+		}
+
+		static long n_GetProgressValue (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.ProgressValue;
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getProgressValue;
 		public unsafe long ProgressValue {
 			get {
@@ -146,6 +322,22 @@ namespace Android.Gms.Games.Snapshot {
 				return JNIEnv.CallLongMethod (Handle, id_getProgressValue);
 			}
 		}
+
+		static Delegate cb_getSnapshotId;
+#pragma warning disable 0169
+		static Delegate GetGetSnapshotIdHandler ()
+		{
+			if (cb_getSnapshotId == null)
+				cb_getSnapshotId = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetSnapshotId);
+			return cb_getSnapshotId;
+		}
+
+		static IntPtr n_GetSnapshotId (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.SnapshotId);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getSnapshotId;
 		public unsafe string SnapshotId {
@@ -156,6 +348,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_getTitle;
+#pragma warning disable 0169
+		static Delegate GetGetTitleHandler ()
+		{
+			if (cb_getTitle == null)
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+			return cb_getTitle;
+		}
+
+		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Title);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getTitle;
 		public unsafe string Title {
 			get {
@@ -165,6 +373,22 @@ namespace Android.Gms.Games.Snapshot {
 			}
 		}
 
+		static Delegate cb_getUniqueName;
+#pragma warning disable 0169
+		static Delegate GetGetUniqueNameHandler ()
+		{
+			if (cb_getUniqueName == null)
+				cb_getUniqueName = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetUniqueName);
+			return cb_getUniqueName;
+		}
+
+		static IntPtr n_GetUniqueName (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.UniqueName);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getUniqueName;
 		public unsafe string UniqueName {
 			get {
@@ -173,6 +397,23 @@ namespace Android.Gms.Games.Snapshot {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getUniqueName), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getDescription_Landroid_database_CharArrayBuffer_;
+#pragma warning disable 0169
+		static Delegate GetGetDescription_Landroid_database_CharArrayBuffer_Handler ()
+		{
+			if (cb_getDescription_Landroid_database_CharArrayBuffer_ == null)
+				cb_getDescription_Landroid_database_CharArrayBuffer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_GetDescription_Landroid_database_CharArrayBuffer_);
+			return cb_getDescription_Landroid_database_CharArrayBuffer_;
+		}
+
+		static void n_GetDescription_Landroid_database_CharArrayBuffer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_dataOut)
+		{
+			global::Android.Gms.Games.Snapshot.ISnapshotMetadata __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Snapshot.ISnapshotMetadata> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Database.CharArrayBuffer dataOut = global::Java.Lang.Object.GetObject<global::Android.Database.CharArrayBuffer> (native_dataOut, JniHandleOwnership.DoNotTransfer);
+			__this.GetDescription (dataOut);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getDescription_Landroid_database_CharArrayBuffer_;
 		public unsafe void GetDescription (global::Android.Database.CharArrayBuffer dataOut)

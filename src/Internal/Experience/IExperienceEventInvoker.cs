@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Internal.Experience {
 			get { return typeof (IExperienceEventInvoker); }
 		}
 
+		static Delegate cb_getIconImageUrl;
+#pragma warning disable 0169
+		static Delegate GetGetIconImageUrlHandler ()
+		{
+			if (cb_getIconImageUrl == null)
+				cb_getIconImageUrl = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetIconImageUrl);
+			return cb_getIconImageUrl;
+		}
+
+		static IntPtr n_GetIconImageUrl (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Internal.Experience.IExperienceEvent __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Internal.Experience.IExperienceEvent> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.IconImageUrl);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getIconImageUrl;
 		public unsafe string IconImageUrl {
 			get {

@@ -48,6 +48,22 @@ namespace Android.Gms.Games.Internal.Game {
 			get { return typeof (IGameBadgeInvoker); }
 		}
 
+		static Delegate cb_getDescription;
+#pragma warning disable 0169
+		static Delegate GetGetDescriptionHandler ()
+		{
+			if (cb_getDescription == null)
+				cb_getDescription = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetDescription);
+			return cb_getDescription;
+		}
+
+		static IntPtr n_GetDescription (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Internal.Game.IGameBadge __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Internal.Game.IGameBadge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Description);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getDescription;
 		public unsafe string Description {
 			get {
@@ -56,6 +72,22 @@ namespace Android.Gms.Games.Internal.Game {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getDescription), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getIconImageUri;
+#pragma warning disable 0169
+		static Delegate GetGetIconImageUriHandler ()
+		{
+			if (cb_getIconImageUri == null)
+				cb_getIconImageUri = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetIconImageUri);
+			return cb_getIconImageUri;
+		}
+
+		static IntPtr n_GetIconImageUri (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Internal.Game.IGameBadge __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Internal.Game.IGameBadge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.IconImageUri);
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getIconImageUri;
 		public unsafe global::Android.Net.Uri IconImageUri {
@@ -66,6 +98,22 @@ namespace Android.Gms.Games.Internal.Game {
 			}
 		}
 
+		static Delegate cb_getTitle;
+#pragma warning disable 0169
+		static Delegate GetGetTitleHandler ()
+		{
+			if (cb_getTitle == null)
+				cb_getTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetTitle);
+			return cb_getTitle;
+		}
+
+		static IntPtr n_GetTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Internal.Game.IGameBadge __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Internal.Game.IGameBadge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.Title);
+		}
+#pragma warning restore 0169
+
 		IntPtr id_getTitle;
 		public unsafe string Title {
 			get {
@@ -74,6 +122,22 @@ namespace Android.Gms.Games.Internal.Game {
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTitle), JniHandleOwnership.TransferLocalRef);
 			}
 		}
+
+		static Delegate cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int>) n_GetType);
+			return cb_getType;
+		}
+
+		static int n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Android.Gms.Games.Internal.Game.IGameBadge __this = global::Java.Lang.Object.GetObject<global::Android.Gms.Games.Internal.Game.IGameBadge> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.Type;
+		}
+#pragma warning restore 0169
 
 		IntPtr id_getType;
 		public unsafe int Type {
