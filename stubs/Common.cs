@@ -89,8 +89,8 @@ namespace Android.Database {
 	public sealed class CharArrayBuffer : Java.Lang.Object {
 		CharArrayBuffer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 		public CharArrayBuffer (int size) : base (JavaSide.New ("android/database/CharArrayBuffer", ("data", new char [size]), ("sizeCopied", 0)), JniHandleOwnership.TransferLocalRef) {}
-		public char [] Data => (char []) ((JObject) JNIEnv.Target (Handle)).F ["data"];
-		public int SizeCopied => (int) ((JObject) JNIEnv.Target (Handle)).F ["sizeCopied"];
+		public char [] Data => (char []) ((JObject) JNIEnv.Target (Handle)).Fields ["data"];
+		public int SizeCopied => (int) ((JObject) JNIEnv.Target (Handle)).Fields ["sizeCopied"];
 	}
 }
 

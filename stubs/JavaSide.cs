@@ -44,7 +44,7 @@ namespace StandIn {
 	public sealed class JObject {
 		public JObject (JClass c) { Class = c; }
 		public JClass Class { get; }
-		public Dictionary<string, object> F { get; } = new ();
+		public Dictionary<string, object> Fields { get; } = new ();
 	}
 
 	public static class JavaSide {
@@ -55,11 +55,11 @@ namespace StandIn {
 		{
 			var o = new JObject (JNIEnv.Class (className));
 			foreach (var (key, value) in fields)
-				o.F [key] = Target (value);
+				o.Fields [key] = Target (value);
 			return JNIEnv.NewRef (o);
 		}
 
-		public static object Field (IntPtr handle, string key) => ((JObject) JNIEnv.Target (handle)).F.TryGetValue (key, out var v) ? v : null;
+		public static object Field (IntPtr handle, string key) => ((JObject) JNIEnv.Target (handle)).Fields.TryGetValue (key, out var v) ? v : null;
 
 		// An Achievements service holding each (id, type, total steps, state).
 		public static IntPtr Achievements (params (string id, int type, int totalSteps, int state) [] achievements)
@@ -70,7 +70,7 @@ namespace StandIn {
 		public static IntPtr Events (params IntPtr [] events)
 		{
 			foreach (var e in events.Select (JNIEnv.Target).Cast<JObject> ())
-				e.F ["formattedValue"] = Format (e.F ["value"]);
+				e.Fields ["formattedValue"] = Format (e.Fields ["value"]);
 			return New ("standin/games/Events", ("all", events.Select (JNIEnv.Target).ToList ()));
 		}
 
@@ -95,34 +95,34 @@ namespace StandIn {
 			Define ("java/lang/String", "java/lang/Object");
 			Define ("java/lang/Class", "java/lang/Object");
 			var list = Define ("java/util/ArrayList", "java/lang/Object");
-			list.Method ("size", "()I", (o, a) => ((List<object>) o.F ["self"]).Count);
-			list.Method ("get", "(I)Ljava/lang/Object;", (o, a) => ((List<object>) o.F ["self"]) [(int) a [0]]);
+			list.Method ("size", "()I", (o, a) => ((List<object>) o.Fields ["self"]).Count);
+			list.Method ("get", "(I)Ljava/lang/Object;", (o, a) => ((List<object>) o.Fields ["self"]) [(int) a [0]]);
 			Define ("android/net/Uri", "java/lang/Object");
-			Define ("android/net/Uri$StringUri", "android/net/Uri").Method ("toString", "()Ljava/lang/String;", (o, a) => o.F ["uri"]);
-			Define ("android/content/Intent", "java/lang/Object").Method ("getAction", "()Ljava/lang/String;", (o, a) => o.F ["action"]);
-			Define ("android/os/Bundle", "java/lang/Object").Method ("getString", "(Ljava/lang/String;)Ljava/lang/String;", (o, a) => o.F.TryGetValue ((string) a [0], out var v) ? v : null);
+			Define ("android/net/Uri$StringUri", "android/net/Uri").Method ("toString", "()Ljava/lang/String;", (o, a) => o.Fields ["uri"]);
+			Define ("android/content/Intent", "java/lang/Object").Method ("getAction", "()Ljava/lang/String;", (o, a) => o.Fields ["action"]);
+			Define ("android/os/Bundle", "java/lang/Object").Method ("getString", "(Ljava/lang/String;)Ljava/lang/String;", (o, a) => o.Fields.TryGetValue ((string) a [0], out var v) ? v : null);
 			Define ("android/database/CharArrayBuffer", "java/lang/Object");
 			Define ("com/google/android/gms/common/data/DataHolder", "java/lang/Object");
 
 			var parcel = Define ("android/os/Parcel", "java/lang/Object");
-			object Read (JObject p) { int pos = (int) p.F ["pos"]; p.F ["pos"] = pos + 1; return ((List<object>) p.F ["data"]) [pos]; }
-			parcel.Method ("setDataPosition", "(I)V", (o, a) => o.F ["pos"] = a [0]);
-			parcel.Method ("dataSize", "()I", (o, a) => ((List<object>) o.F ["data"]).Count);
+			object Read (JObject p) { int pos = (int) p.Fields ["pos"]; p.Fields ["pos"] = pos + 1; return ((List<object>) p.Fields ["data"]) [pos]; }
+			parcel.Method ("setDataPosition", "(I)V", (o, a) => o.Fields ["pos"] = a [0]);
+			parcel.Method ("dataSize", "()I", (o, a) => ((List<object>) o.Fields ["data"]).Count);
 			parcel.Method ("readString", "()Ljava/lang/String;", (o, a) => (string) Read (o));
 			parcel.Method ("readInt", "()I", (o, a) => (int) Read (o));
 			parcel.Method ("readLong", "()J", (o, a) => (long) Read (o));
 			parcel.Method ("readFloat", "()F", (o, a) => (float) Read (o));
 
 			var status = Define ("com/google/android/gms/common/api/Status", "java/lang/Object");
-			status.Method ("getStatusCode", "()I", (o, a) => o.F ["code"]);
-			status.Method ("isSuccess", "()Z", (o, a) => (int) o.F ["code"] <= 0);
+			status.Method ("getStatusCode", "()I", (o, a) => o.Fields ["code"]);
+			status.Method ("isSuccess", "()Z", (o, a) => (int) o.Fields ["code"] <= 0);
 			Define ("standin/games/PendingResult", "com/google/android/gms/common/api/PendingResult")
-				.Method ("await", "()Lcom/google/android/gms/common/api/Result;", (o, a) => o.F ["result"]);
+				.Method ("await", "()Lcom/google/android/gms/common/api/Result;", (o, a) => o.Fields ["result"]);
 			foreach (var name in new [] { "com/google/android/gms/games/achievement/AchievementBuffer", "com/google/android/gms/games/event/EventBuffer" }) {
 				var buffer = Define (name, "java/lang/Object");
-				buffer.Method ("getCount", "()I", (o, a) => ((List<object>) o.F ["items"]).Count);
-				buffer.Method ("get", "(I)Ljava/lang/Object;", (o, a) => ((List<object>) o.F ["items"]) [(int) a [0]]);
-				buffer.Method ("release", "()V", (o, a) => { ((List<object>) o.F ["items"]).Clear (); return null; });
+				buffer.Method ("getCount", "()I", (o, a) => ((List<object>) o.Fields ["items"]).Count);
+				buffer.Method ("get", "(I)Ljava/lang/Object;", (o, a) => ((List<object>) o.Fields ["items"]) [(int) a [0]]);
+				buffer.Method ("release", "()V", (o, a) => { ((List<object>) o.Fields ["items"]).Clear (); return null; });
 			}
 			Define ("standin/games/Achievement", "java/lang/Object");
 			Achievements (Define ("standin/games/Achievements", "java/lang/Object", "com/google/android/gms/games/achievement/Achievements"));
@@ -148,7 +148,7 @@ namespace StandIn {
 			creator.Method ("createFromParcel", "(Landroid/os/Parcel;)Ljava/lang/Object;", (o, a) => {
 				var entity = new JObject (stats);
 				foreach (var (key, kind) in Parcelled (stats))
-					entity.F [Key (key)] = kind == 'Z' ? (object) ((int) Read ((JObject) a [0]) != 0) : Read ((JObject) a [0]);
+					entity.Fields [Key (key)] = kind == 'Z' ? (object) ((int) Read ((JObject) a [0]) != 0) : Read ((JObject) a [0]);
 				return entity;
 			});
 			stats.Statics ["CREATOR"] = new JObject (creator);
@@ -177,30 +177,30 @@ namespace StandIn {
 					c.Method (name, sig, (o, a) => {
 						var copy = new JObject (frozen == null ? o.Class : JNIEnv.Class (frozen));
 						foreach (var k in Getters (o.Class))
-							copy.F [Key (k)] = Value (o, Key (k));
+							copy.Fields [Key (k)] = Value (o, Key (k));
 						return copy;
 					});
 				else if (name == "writeToParcel")
 					c.Method (name, sig, (o, a) => {
-						var data = (List<object>) ((JObject) a [0]).F ["data"];
+						var data = (List<object>) ((JObject) a [0]).Fields ["data"];
 						foreach (var (k, kind) in Parcelled (o.Class))
 							data.Add (kind == 'Z' ? ((bool) Get (o, k, kind) ? 1 : 0) : Get (o, k, kind));
 						return null;
 					});
 				else if (name == "release")
 					c.Method (name, sig, (o, a) => {
-						foreach (var buffer in o.F.Values.OfType<JObject> ().Where (b => b.F.ContainsKey ("items")))
-							((List<object>) buffer.F ["items"]).Clear ();
+						foreach (var buffer in o.Fields.Values.OfType<JObject> ().Where (b => b.Fields.ContainsKey ("items")))
+							((List<object>) buffer.Fields ["items"]).Clear ();
 						return null;
 					});
 				else if (sig == "(Landroid/database/CharArrayBuffer;)V")
 					c.Method (name, sig, (o, a) => {
 						var text = ((string) Value (o, Key (name)) ?? "").ToCharArray ();
 						var buffer = (JObject) a [0];
-						if (((char []) buffer.F ["data"]).Length < text.Length)
-							buffer.F ["data"] = new char [text.Length];
-						text.CopyTo ((char []) buffer.F ["data"], 0);
-						buffer.F ["sizeCopied"] = text.Length;
+						if (((char []) buffer.Fields ["data"]).Length < text.Length)
+							buffer.Fields ["data"] = new char [text.Length];
+						text.CopyTo ((char []) buffer.Fields ["data"], 0);
+						buffer.Fields ["sizeCopied"] = text.Length;
 						return null;
 					});
 				else if (sig.StartsWith ("()") && ret != 'V')
@@ -224,11 +224,11 @@ namespace StandIn {
 
 		static object Value (JObject o, string key)
 		{
-			if (o.F.TryGetValue ("dataHolder", out var holder)) {
-				var rows = (List<Dictionary<string, object>>) ((JObject) holder).F ["rows"];
-				return rows [(int) o.F ["row"]].TryGetValue (key, out var v) ? v : null;
+			if (o.Fields.TryGetValue ("dataHolder", out var holder)) {
+				var rows = (List<Dictionary<string, object>>) ((JObject) holder).Fields ["rows"];
+				return rows [(int) o.Fields ["row"]].TryGetValue (key, out var v) ? v : null;
 			}
-			return o.F.TryGetValue (key, out var w) ? w : null;
+			return o.Fields.TryGetValue (key, out var w) ? w : null;
 		}
 
 		// A getter's value converted to its return kind; an unset number is -1 and an unset boolean false.
@@ -248,7 +248,7 @@ namespace StandIn {
 		static JObject Result (string className, int code, params (string key, object value) [] fields)
 		{
 			var result = Obj (className, fields);
-			result.F ["status"] = Obj ("com/google/android/gms/common/api/Status", ("code", code));
+			result.Fields ["status"] = Obj ("com/google/android/gms/common/api/Status", ("code", code));
 			return Obj ("standin/games/PendingResult", ("result", result));
 		}
 
@@ -260,27 +260,27 @@ namespace StandIn {
 
 		static void Achievements (JClass c)
 		{
-			JObject Find (JObject o, object id) => ((List<object>) o.F ["all"]).Cast<JObject> ().FirstOrDefault (x => (string) x.F ["achievementId"] == (string) id);
+			JObject Find (JObject o, object id) => ((List<object>) o.Fields ["all"]).Cast<JObject> ().FirstOrDefault (x => (string) x.Fields ["achievementId"] == (string) id);
 			int Steps (JObject o, object id, Func<int, int> steps)
 			{
-				var x = Find (o, id);
-				if (x == null)
+				var achievement = Find (o, id);
+				if (achievement == null)
 					return StatusUnknown;
-				if ((int) x.F ["type"] != Incremental)
+				if ((int) achievement.Fields ["type"] != Incremental)
 					return StatusNotIncremental;
-				int total = (int) x.F ["totalSteps"];
-				x.F ["currentSteps"] = Math.Min (total, Math.Max ((int) x.F ["currentSteps"], steps ((int) x.F ["currentSteps"])));
-				if ((int) x.F ["currentSteps"] >= total)
-					x.F ["state"] = Unlocked;
+				int total = (int) achievement.Fields ["totalSteps"];
+				achievement.Fields ["currentSteps"] = Math.Min (total, Math.Max ((int) achievement.Fields ["currentSteps"], steps ((int) achievement.Fields ["currentSteps"])));
+				if ((int) achievement.Fields ["currentSteps"] >= total)
+					achievement.Fields ["state"] = Unlocked;
 				return StatusOk;
 			}
 			int Set (JObject o, object id, int from, int to)
 			{
-				var x = Find (o, id);
-				if (x == null)
+				var achievement = Find (o, id);
+				if (achievement == null)
 					return StatusUnknown;
-				if (from < 0 || (int) x.F ["state"] == from)
-					x.F ["state"] = to;
+				if (from < 0 || (int) achievement.Fields ["state"] == from)
+					achievement.Fields ["state"] = to;
 				return StatusOk;
 			}
 			JObject Update (int code, object id) => Result ("standin/games/UpdateAchievementResult", code, ("achievementId", id));
@@ -295,26 +295,26 @@ namespace StandIn {
 			c.Method ("reveal", client + "Ljava/lang/String;)V", (o, a) => Set (o, a [1], Hidden, Revealed));
 			c.Method ("revealImmediate", client + "Ljava/lang/String;)" + pending, (o, a) => Update (Set (o, a [1], Hidden, Revealed), a [1]));
 			c.Method ("load", client + "Z)" + pending, (o, a) => Result ("standin/games/LoadAchievementsResult", StatusOk,
-				("achievements", Buffer ("com/google/android/gms/games/achievement/AchievementBuffer", (List<object>) o.F ["all"]))));
+				("achievements", Buffer ("com/google/android/gms/games/achievement/AchievementBuffer", (List<object>) o.Fields ["all"]))));
 		}
 
 		// Events: increment adds to an event's value; load gives all events, loadByIds those asked for.
 		static void Events (JClass c)
 		{
-			IEnumerable<JObject> All (JObject o) => ((List<object>) o.F ["all"]).Cast<JObject> ();
+			IEnumerable<JObject> All (JObject o) => ((List<object>) o.Fields ["all"]).Cast<JObject> ();
 			JObject Load (IEnumerable<JObject> events) => Result ("standin/games/LoadEventsResult", StatusOk,
 				("events", Buffer ("com/google/android/gms/games/event/EventBuffer", events)));
 			const string client = "(Lcom/google/android/gms/common/api/GoogleApiClient;", pending = "Lcom/google/android/gms/common/api/PendingResult;";
 			c.Method ("increment", client + "Ljava/lang/String;I)V", (o, a) => {
-				foreach (var e in All (o).Where (e => (string) e.F ["eventId"] == (string) a [1])) {
-					e.F ["value"] = Convert.ToInt64 (e.F ["value"]) + (int) a [2];
-					e.F ["formattedValue"] = Format (e.F ["value"]);
+				foreach (var e in All (o).Where (e => (string) e.Fields ["eventId"] == (string) a [1])) {
+					e.Fields ["value"] = Convert.ToInt64 (e.Fields ["value"]) + (int) a [2];
+					e.Fields ["formattedValue"] = Format (e.Fields ["value"]);
 				}
 				return null;
 			});
 			c.Method ("load", client + "Z)" + pending, (o, a) => Load (All (o)));
 			c.Method ("loadByIds", client + "Z[Ljava/lang/String;)" + pending, (o, a) =>
-				Load (((string []) a [2]).SelectMany (id => All (o).Where (e => (string) e.F ["eventId"] == id))));
+				Load (((string []) a [2]).SelectMany (id => All (o).Where (e => (string) e.Fields ["eventId"] == id))));
 		}
 	}
 }

@@ -266,7 +266,7 @@ namespace Android.Runtime {
 		}
 
 		// A target that is not a JObject (a Java list is a C# list) reaches the method body as its "self" field.
-		static JObject Self (JClass c, object target) => target as JObject ?? new JObject (c) { F = { ["self"] = target } };
+		static JObject Self (JClass c, object target) => target as JObject ?? new JObject (c) { Fields = { ["self"] = target } };
 
 		static Delegate Handler (Type type, string name, string sig)
 		{
