@@ -249,18 +249,20 @@ namespace Android.Runtime {
 					}
 				}
 			}
-			var c = nonvirtual ? (JClass) Target (kls) : ClassOf (target);
-			var body = c.Find (name + sig) ?? throw new MissingMethodException ("java.lang.AbstractMethodError: " + c.Name + "." + name + sig);
-			var ret = body (Self (c, target), Decode (sig, args));
-			return IsObject (sig [sig.IndexOf (')') + 1]) ? NewRef (ret) : ret;
+			return Run (nonvirtual ? (JClass) Target (kls) : ClassOf (target), target, name, sig, Decode (sig, args));
 		}
 
 		// Runs the body of a stand-in Java method with managed values, as the stubs' own wrappers do.
 		internal static object Call (IntPtr self, string name, string sig, params object [] args)
 		{
 			var target = Target (self);
-			var c = ClassOf (target);
-			var body = c.Find (name + sig) ?? throw new MissingMethodException (name + sig);
+			return Run (ClassOf (target), target, name, sig, args);
+		}
+
+		// Runs class c's body of the method on target; an object result goes back as a new reference.
+		static object Run (JClass c, object target, string name, string sig, object [] args)
+		{
+			var body = c.Find (name + sig) ?? throw new MissingMethodException ("java.lang.AbstractMethodError: " + c.Name + "." + name + sig);
 			var ret = body (Self (c, target), args);
 			return IsObject (sig [sig.IndexOf (')') + 1]) ? NewRef (ret) : ret;
 		}
